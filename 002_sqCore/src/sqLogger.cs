@@ -29,7 +29,7 @@ namespace sqCore
                 executeResult = true;
                 Console.WriteLine(LogMessage);
                 if(CreateMessageBox)
-                    System.Windows.MessageBox.Show(LogMessage);
+                    showMessageBox(LogMessage);
                 return executeResult;
             }
             BsonDocument CallingData;
@@ -118,10 +118,16 @@ namespace sqCore
                 sw.Close();
             }
             if (CreateMessageBox)
-                System.Windows.MessageBox.Show(LogMessage);
+                showMessageBox(LogMessage);
             // False means some part of the entry or its storage failed; the console output may
             // still have been written.
             return executeResult;
+        }
+
+        // Kept apart from writeLog, so that only a call that shows the box needs WPF.
+        private static void showMessageBox(string LogMessage)
+        {
+            System.Windows.MessageBox.Show(LogMessage);
         }
     }
     /// <summary>
