@@ -131,7 +131,7 @@ namespace sqCore
 
             foreach (T item in Params)
             {
-                msg += sqHelpper.FormatJsonToXML(item.ToJson()).ToString();
+                msg += sqHelpper.FormatJsonToXML(item.ToJson()).OuterXml;
             }
             msg += "\n";
             msg += "\n";
