@@ -121,7 +121,7 @@ namespace Newtonsoft.Json.Linq.Fakes
                 // The test's delegate omits the receiver, and Uncurrify turns it into a delegate
                 // that takes the comparer first, which is the form the runtime calls with the
                 // actual instance.
-                FakesDelegates.Func<JTokenEqualityComparer, JToken, JToken, bool> fake = value.Uncurrify();
+                FakesDelegates.Func<JTokenEqualityComparer, JToken, JToken, bool> fake = value.Uncurrify<JTokenEqualityComparer, JToken, JToken, bool>();
                 // Passing this.Instance limits the replacement to the comparer this shim wraps;
                 // the two JToken parameter types pick Equals(JToken, JToken) rather than the
                 // inherited Equals(object).
@@ -150,7 +150,7 @@ namespace Newtonsoft.Json.Linq.Fakes
             set {
                 // As with Equals, the receiver is added in front so the runtime can pass in the
                 // comparer being called.
-                FakesDelegates.Func<JTokenEqualityComparer, JToken, int> fake = value.Uncurrify();
+                FakesDelegates.Func<JTokenEqualityComparer, JToken, int> fake = value.Uncurrify<JTokenEqualityComparer, JToken, int>();
                 // The single JToken parameter type separates this overload from the parameterless
                 // object.GetHashCode(). If Equals is also shimmed, keep the two consistent, since
                 // hash-based collections expect equal tokens to share a hash.

@@ -8,6 +8,7 @@
  * BehaveAsNotImplemented. The stub needs no runtime hook: its ToString override checks a delegate
  * field, then the CallBase flag, then an instance behavior, in that order.
  */
+using Microsoft.QualityTools.Testing.Fakes;
 namespace Newtonsoft.Json.Schema.Fakes
 {
     /// <summary>Shim type for <see cref="Newtonsoft.Json.Schema.JsonSchemaResolver" />.</summary>

@@ -506,18 +506,18 @@ namespace Newtonsoft.Json.Serialization.Fakes
 }
 namespace Newtonsoft.Json.Fakes
 {
-    /// <summary>Shim type for <see cref="Newtonsoft.Json.MemoryTraceWriter" /></summary>
+    /// <summary>Shim type for <see cref="Newtonsoft.Json.Serialization.MemoryTraceWriter" /></summary>
     [DebuggerNonUserCode]
     [DebuggerDisplay("Shim of MemoryTraceWriter")]
-    [ShimClass(typeof(Newtonsoft.Json.MemoryTraceWriter))]
-    public class ShimMemoryTraceWriter : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<Newtonsoft.Json.MemoryTraceWriter>
+    [ShimClass(typeof(Newtonsoft.Json.Serialization.MemoryTraceWriter))]
+    public class ShimMemoryTraceWriter : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<Newtonsoft.Json.Serialization.MemoryTraceWriter>
     {
         /// <summary>Initializes a new instance of the <see cref="ShimMemoryTraceWriter"/> class.</summary>
         public ShimMemoryTraceWriter() { }
 
         /// <summary>Initializes a new instance of the <see cref="ShimMemoryTraceWriter"/> class.</summary>
         /// <param name="instance">The instance to bind the shim to.</param>
-        public ShimMemoryTraceWriter(Newtonsoft.Json.MemoryTraceWriter instance) : base(instance) { }
+        public ShimMemoryTraceWriter(Newtonsoft.Json.Serialization.MemoryTraceWriter instance) : base(instance) { }
 
         /// <summary>Sets the shim behavior delagate. If a shim instance is <c>BehaveAsCurrent</c> the '<c>isCurrent</c>' parameter should be used to determine if the shim should or should not detour the method.</summary>
         public static void BehaveAsCurrent()
@@ -534,8 +534,8 @@ namespace Newtonsoft.Json.Fakes
             Behavior = Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented;
         }
 
-        /// <summary>Fake action for <see cref="Newtonsoft.Json.MemoryTraceWriter"/> constructor with matching signature.</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.MemoryTraceWriter> Constructor
+        /// <summary>Fake action for <see cref="Newtonsoft.Json.Serialization.MemoryTraceWriter"/> constructor with matching signature.</summary>
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Serialization.MemoryTraceWriter> Constructor
         {
             // Detours the parameterless constructor for every new MemoryTraceWriter.
             [ShimMethod(".ctor", 20)]
@@ -543,7 +543,7 @@ namespace Newtonsoft.Json.Fakes
             {
                 // Written as one call: an empty Type array means no parameters, and value is
                 // passed as is because it already takes the new object.
-                ShimRuntime.SetShimPublicInstance(value, typeof(Newtonsoft.Json.MemoryTraceWriter), (object)null, ".ctor", typeof(void), new Type[] {});
+                ShimRuntime.SetShimPublicInstance(value, typeof(Newtonsoft.Json.Serialization.MemoryTraceWriter), (object)null, ".ctor", typeof(void), new Type[] {});
             }
         }
 
@@ -556,7 +556,7 @@ namespace Newtonsoft.Json.Fakes
             {
                 // Single-call form of the same steps the longer setters spell out in locals; the
                 // empty Type array matches the no-argument method.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Newtonsoft.Json.MemoryTraceWriter, System.Collections.Generic.IEnumerable<System.String>>(), typeof(Newtonsoft.Json.MemoryTraceWriter), Instance, "GetTraceMessages", typeof(System.Collections.Generic.IEnumerable<System.String>), new Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.Collections.Generic.IEnumerable<System.String>>(), typeof(Newtonsoft.Json.Serialization.MemoryTraceWriter), Instance, "GetTraceMessages", typeof(System.Collections.Generic.IEnumerable<System.String>), new Type[] {});
             }
         }
 
@@ -569,7 +569,7 @@ namespace Newtonsoft.Json.Fakes
             {
                 // The test's delegate supplies the TraceLevel the writer reports, without reading
                 // the real field.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Newtonsoft.Json.MemoryTraceWriter, System.Diagnostics.TraceLevel>(), typeof(Newtonsoft.Json.MemoryTraceWriter), Instance, "get_LevelFilter", typeof(System.Diagnostics.TraceLevel), new Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.Diagnostics.TraceLevel>(), typeof(Newtonsoft.Json.Serialization.MemoryTraceWriter), Instance, "get_LevelFilter", typeof(System.Diagnostics.TraceLevel), new Type[] {});
             }
         }
 
@@ -582,9 +582,9 @@ namespace Newtonsoft.Json.Fakes
             set
             {
                 // The receiver is dropped, leaving the test's delegate just the new TraceLevel.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.MemoryTraceWriter, System.Diagnostics.TraceLevel> b = value.Uncurrify<Newtonsoft.Json.MemoryTraceWriter, System.Diagnostics.TraceLevel>();
-                Type c = typeof(Newtonsoft.Json.MemoryTraceWriter);
-                Newtonsoft.Json.MemoryTraceWriter d = Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.Diagnostics.TraceLevel> b = value.Uncurrify<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.Diagnostics.TraceLevel>();
+                Type c = typeof(Newtonsoft.Json.Serialization.MemoryTraceWriter);
+                Newtonsoft.Json.Serialization.MemoryTraceWriter d = Instance;
                 string e = "set_LevelFilter";
                 Type f = typeof(void);
                 Type[] a = new Type[1];
@@ -603,7 +603,7 @@ namespace Newtonsoft.Json.Fakes
             set
             {
                 // Matched by name, string return type and empty parameter list.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Newtonsoft.Json.MemoryTraceWriter, System.String>(), typeof(Newtonsoft.Json.MemoryTraceWriter), Instance, "ToString", typeof(string), new Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.String>(), typeof(Newtonsoft.Json.Serialization.MemoryTraceWriter), Instance, "ToString", typeof(string), new Type[] {});
             }
         }
 
@@ -616,9 +616,9 @@ namespace Newtonsoft.Json.Fakes
             {
                 // Uncurrify drops the writer and leaves level, message and exception for the
                 // test's delegate.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.MemoryTraceWriter, System.Diagnostics.TraceLevel, System.String, System.Exception> b = value.Uncurrify<Newtonsoft.Json.MemoryTraceWriter, System.Diagnostics.TraceLevel, System.String, System.Exception>();
-                Type c = typeof(Newtonsoft.Json.MemoryTraceWriter);
-                Newtonsoft.Json.MemoryTraceWriter d = Instance;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.Diagnostics.TraceLevel, System.String, System.Exception> b = value.Uncurrify<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.Diagnostics.TraceLevel, System.String, System.Exception>();
+                Type c = typeof(Newtonsoft.Json.Serialization.MemoryTraceWriter);
+                Newtonsoft.Json.Serialization.MemoryTraceWriter d = Instance;
                 string e = "Trace";
                 Type f = typeof(void);
                 // Three entries in declaration order: level, message, exception.
@@ -638,35 +638,35 @@ namespace Newtonsoft.Json.Fakes
             set
             {
                 // Shared per type, not per shim.
-                ShimBehaviors.AttachToType(typeof(Newtonsoft.Json.MemoryTraceWriter), value);
+                ShimBehaviors.AttachToType(typeof(Newtonsoft.Json.Serialization.MemoryTraceWriter), value);
             }
         }
 
         /// <summary>Shim binding</summary>
-        public ShimMemoryTraceWriter Bind(Newtonsoft.Json.ITraceWriter target)
+        public ShimMemoryTraceWriter Bind(Newtonsoft.Json.Serialization.ITraceWriter target)
         {
             // Null guard before binding.
             if (target == null)
             { throw new ArgumentNullException("target"); }
             // Routes ITraceWriter calls on the shimmed writer to target's implementation.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Newtonsoft.Json.MemoryTraceWriter, ShimMemoryTraceWriter, Newtonsoft.Json.ITraceWriter>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Newtonsoft.Json.Serialization.MemoryTraceWriter, ShimMemoryTraceWriter, Newtonsoft.Json.Serialization.ITraceWriter>(this, target);
             // Returns this shim for chaining.
             return this;
         }
 
-        /// <summary>Typed shim of all instances of type <see cref="Newtonsoft.Json.MemoryTraceWriter" />.</summary>
+        /// <summary>Typed shim of all instances of type <see cref="Newtonsoft.Json.Serialization.MemoryTraceWriter" />.</summary>
         public static class AllInstances
         {
             /// <summary>Sets the shim behavior.</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.MemoryTraceWriter, System.Collections.Generic.IEnumerable<System.String>> GetTraceMessages
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.Collections.Generic.IEnumerable<System.String>> GetTraceMessages
             {
                 // The all-instances delegate receives the writer whose messages are requested.
                 [ShimMethod("GetTraceMessages", 20)]
                 set
                 {
                     // Already receiver-first, so it is passed unchanged.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.MemoryTraceWriter, System.Collections.Generic.IEnumerable<System.String>> b = value;
-                    Type c = typeof(Newtonsoft.Json.MemoryTraceWriter);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.Collections.Generic.IEnumerable<System.String>> b = value;
+                    Type c = typeof(Newtonsoft.Json.Serialization.MemoryTraceWriter);
                     string d = "GetTraceMessages";
                     Type e = typeof(System.Collections.Generic.IEnumerable<System.String>);
                     // Zero-length array: GetTraceMessages takes no arguments.
@@ -677,15 +677,15 @@ namespace Newtonsoft.Json.Fakes
             }
 
             /// <summary>Sets the shim behavior.</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.MemoryTraceWriter, System.Diagnostics.TraceLevel> LevelFilterGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.Diagnostics.TraceLevel> LevelFilterGet
             {
                 // Detours the LevelFilter getter for every writer.
                 [ShimMethod("get_LevelFilter", 20)]
                 set
                 {
                     // Receiver-first delegate returning the TraceLevel to report.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.MemoryTraceWriter, System.Diagnostics.TraceLevel> b = value;
-                    Type c = typeof(Newtonsoft.Json.MemoryTraceWriter);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.Diagnostics.TraceLevel> b = value;
+                    Type c = typeof(Newtonsoft.Json.Serialization.MemoryTraceWriter);
                     string d = "get_LevelFilter";
                     Type e = typeof(System.Diagnostics.TraceLevel);
                     // Getters take no parameters.
@@ -696,15 +696,15 @@ namespace Newtonsoft.Json.Fakes
             }
 
             /// <summary>Sets the shim behavior.</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.MemoryTraceWriter, System.Diagnostics.TraceLevel> LevelFilterSetTraceLevel
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.Diagnostics.TraceLevel> LevelFilterSetTraceLevel
             {
                 // Detours the LevelFilter setter for every writer.
                 [ShimMethod("set_LevelFilter", 20)]
                 set
                 {
                     // The delegate gets the writer and the TraceLevel being assigned.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.MemoryTraceWriter, System.Diagnostics.TraceLevel> b = value;
-                    Type c = typeof(Newtonsoft.Json.MemoryTraceWriter);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.Diagnostics.TraceLevel> b = value;
+                    Type c = typeof(Newtonsoft.Json.Serialization.MemoryTraceWriter);
                     string d = "set_LevelFilter";
                     Type e = typeof(void);
                     Type[] a = new Type[1];
@@ -716,7 +716,7 @@ namespace Newtonsoft.Json.Fakes
             }
 
             /// <summary>Sets the shim behavior.</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.MemoryTraceWriter, System.String> ToString01
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.String> ToString01
             {
                 // Detours ToString for every writer; the member is named ToString01 but still
                 // targets the method named ToString.
@@ -724,8 +724,8 @@ namespace Newtonsoft.Json.Fakes
                 set
                 {
                     // Receiver-first delegate returning the text.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.MemoryTraceWriter, System.String> b = value;
-                    Type c = typeof(Newtonsoft.Json.MemoryTraceWriter);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.String> b = value;
+                    Type c = typeof(Newtonsoft.Json.Serialization.MemoryTraceWriter);
                     string d = "ToString";
                     Type e = typeof(string);
                     Type[] a = new Type[0];
@@ -735,7 +735,7 @@ namespace Newtonsoft.Json.Fakes
             }
 
             /// <summary>Sets the shim behavior.</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.MemoryTraceWriter, System.Diagnostics.TraceLevel, System.String, System.Exception> TraceTraceLevelStringException
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.Diagnostics.TraceLevel, System.String, System.Exception> TraceTraceLevelStringException
             {
                 // Detours Trace for every writer.
                 [ShimMethod("Trace", 20)]
@@ -743,8 +743,8 @@ namespace Newtonsoft.Json.Fakes
                 {
                     // The delegate receives the writer, level, message and exception in that
                     // order.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.MemoryTraceWriter, System.Diagnostics.TraceLevel, System.String, System.Exception> b = value;
-                    Type c = typeof(Newtonsoft.Json.MemoryTraceWriter);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Newtonsoft.Json.Serialization.MemoryTraceWriter, System.Diagnostics.TraceLevel, System.String, System.Exception> b = value;
+                    Type c = typeof(Newtonsoft.Json.Serialization.MemoryTraceWriter);
                     string d = "Trace";
                     Type e = typeof(void);
                     // Three parameter types, matching the per-instance version.

@@ -43,75 +43,57 @@ namespace Newtonsoft.Json.Serialization.Fakes
 
         #region Stub Commands
         /// <summary>Sets the stub of DefaultContractResolver.CreateArrayContract(Type objectType)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Newtonsoft.Json.Serialization.JsonArrayContract> CreateArrayContractType;
 
         /// <summary>Sets the stub of DefaultContractResolver.CreateConstructorParameters(ConstructorInfo constructor, JsonPropertyCollection memberProperties)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.ConstructorInfo, global::Newtonsoft.Json.Serialization.JsonPropertyCollection, global::System.Collections.Generic.IList<global::Newtonsoft.Json.Serialization.JsonProperty>> CreateConstructorParametersConstructorInfoJsonPropertyCollection;
 
         /// <summary>Sets the stub of DefaultContractResolver.CreateContract(Type objectType)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Newtonsoft.Json.Serialization.JsonContract> CreateContractType;
 
         /// <summary>Sets the stub of DefaultContractResolver.CreateDictionaryContract(Type objectType)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Newtonsoft.Json.Serialization.JsonDictionaryContract> CreateDictionaryContractType;
 
         /// <summary>Sets the stub of DefaultContractResolver.CreateDynamicContract(Type objectType)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Newtonsoft.Json.Serialization.JsonDynamicContract> CreateDynamicContractType;
 
         /// <summary>Sets the stub of DefaultContractResolver.CreateISerializableContract(Type objectType)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Newtonsoft.Json.Serialization.JsonISerializableContract> CreateISerializableContractType;
 
         /// <summary>Sets the stub of DefaultContractResolver.CreateLinqContract(Type objectType)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Newtonsoft.Json.Serialization.JsonLinqContract> CreateLinqContractType;
 
         /// <summary>Sets the stub of DefaultContractResolver.CreateMemberValueProvider(MemberInfo member)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.MemberInfo, global::Newtonsoft.Json.Serialization.IValueProvider> CreateMemberValueProviderMemberInfo;
 
         /// <summary>Sets the stub of DefaultContractResolver.CreateObjectContract(Type objectType)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Newtonsoft.Json.Serialization.JsonObjectContract> CreateObjectContractType;
 
         /// <summary>Sets the stub of DefaultContractResolver.CreatePrimitiveContract(Type objectType)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Newtonsoft.Json.Serialization.JsonPrimitiveContract> CreatePrimitiveContractType;
 
         /// <summary>Sets the stub of DefaultContractResolver.CreateProperties(Type type, MemberSerialization memberSerialization)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Newtonsoft.Json.MemberSerialization, global::System.Collections.Generic.IList<global::Newtonsoft.Json.Serialization.JsonProperty>> CreatePropertiesTypeMemberSerialization;
 
         /// <summary>Sets the stub of DefaultContractResolver.CreatePropertyFromConstructorParameter(JsonProperty matchingMemberProperty, ParameterInfo parameterInfo)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Newtonsoft.Json.Serialization.JsonProperty, global::System.Reflection.ParameterInfo, global::Newtonsoft.Json.Serialization.JsonProperty> CreatePropertyFromConstructorParameterJsonPropertyParameterInfo;
 
         /// <summary>Sets the stub of DefaultContractResolver.CreateProperty(MemberInfo member, MemberSerialization memberSerialization)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Reflection.MemberInfo, global::Newtonsoft.Json.MemberSerialization, global::Newtonsoft.Json.Serialization.JsonProperty> CreatePropertyMemberInfoMemberSerialization;
 
         /// <summary>Sets the stub of DefaultContractResolver.CreateStringContract(Type objectType)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Newtonsoft.Json.Serialization.JsonStringContract> CreateStringContractType;
 
         /// <summary>Sets the stub of DefaultContractResolver.GetSerializableMembers(Type objectType)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Collections.Generic.List<global::System.Reflection.MemberInfo>> GetSerializableMembersType;
 
         /// <summary>Sets the stub of DefaultContractResolver.ResolveContractConverter(Type objectType)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Newtonsoft.Json.JsonConverter> ResolveContractConverterType;
 
         /// <summary>Sets the stub of DefaultContractResolver.ResolveContract(Type type)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Newtonsoft.Json.Serialization.JsonContract> ResolveContractType;
 
         /// <summary>Sets the stub of DefaultContractResolver.ResolvePropertyName(String propertyName)</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> ResolvePropertyNameString;
         #endregion
 

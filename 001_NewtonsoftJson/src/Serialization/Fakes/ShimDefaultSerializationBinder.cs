@@ -1,4 +1,5 @@
 using System;
+using Microsoft.QualityTools.Testing.Fakes;
 namespace Newtonsoft.Json.Serialization.Fakes
 {
     /// <summary>Shim type for <see cref="Newtonsoft.Json.Serialization.DefaultSerializationBinder" /></summary>
@@ -38,7 +39,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BindToName", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<DefaultSerializationBinder, Type, String, String> _valueAsTyped_ = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<DefaultSerializationBinder, Type, String, String> _valueAsTyped_ = value.Uncurrify<DefaultSerializationBinder, Type, String, String>();
                 global::System.Type _instanceType_ = typeof(DefaultSerializationBinder);
                 DefaultSerializationBinder _this_ = this.Instance;
                 string _name_ = "BindToName";
@@ -55,7 +56,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BindToType", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DefaultSerializationBinder, String, String, Type> _valueAsTyped_ = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DefaultSerializationBinder, String, String, Type> _valueAsTyped_ = value.Uncurrify<DefaultSerializationBinder, String, String, Type>();
                 global::System.Type _instanceType_ = typeof(DefaultSerializationBinder);
                 DefaultSerializationBinder _this_ = this.Instance;
                 string _name_ = "BindToType";

@@ -8,6 +8,7 @@
  * another ITraceWriter.
  */
 using System;
+using Microsoft.QualityTools.Testing.Fakes;
 using System.Diagnostics;
 namespace Newtonsoft.Json.Serialization.Fakes
 {
@@ -85,7 +86,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
                 // Uncurrify wraps the test's Func<TraceLevel, TraceEventType> in a delegate that
                 // takes the instance as an extra first argument and ignores it, giving the same
                 // shape that AllInstances registers directly.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DiagnosticsTraceWriter, TraceLevel, TraceEventType> _valueAsTyped_ = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DiagnosticsTraceWriter, TraceLevel, TraceEventType> _valueAsTyped_ = value.Uncurrify<DiagnosticsTraceWriter, TraceLevel, TraceEventType>();
                 global::System.Type _instanceType_ = typeof(DiagnosticsTraceWriter);
                 // Instance is the object this shim was created with or bound to, and the
                 // registration is keyed to it, so other DiagnosticsTraceWriter objects keep their
@@ -130,7 +131,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
                 // set_LevelFilter alone leaves get_LevelFilter running under the current Behavior,
                 // and a value the delegate receives is not stored anywhere unless the delegate
                 // stores it.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DiagnosticsTraceWriter, TraceLevel> _valueAsTyped_ = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DiagnosticsTraceWriter, TraceLevel> _valueAsTyped_ = value.Uncurrify<DiagnosticsTraceWriter, TraceLevel>();
                 global::System.Type _instanceType_ = typeof(DiagnosticsTraceWriter);
                 DiagnosticsTraceWriter _this_ = this.Instance;
                 string _name_ = "set_LevelFilter";
@@ -151,7 +152,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
             {
                 // After uncurrying, the instance comes first, followed by the level, the message
                 // and the exception, the same order as the type parameters of the test delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DiagnosticsTraceWriter, TraceLevel, String, Exception> _valueAsTyped_ = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DiagnosticsTraceWriter, TraceLevel, String, Exception> _valueAsTyped_ = value.Uncurrify<DiagnosticsTraceWriter, TraceLevel, String, Exception>();
                 global::System.Type _instanceType_ = typeof(DiagnosticsTraceWriter);
                 DiagnosticsTraceWriter _this_ = this.Instance;
                 string _name_ = "Trace";

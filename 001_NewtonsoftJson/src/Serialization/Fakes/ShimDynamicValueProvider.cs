@@ -8,6 +8,7 @@
  * and Bind sends IValueProvider calls on the shimmed instance to a separate implementation.
  */
 using System;
+using Microsoft.QualityTools.Testing.Fakes;
 using System.Reflection;
 namespace Newtonsoft.Json.Serialization.Fakes
 {
@@ -87,7 +88,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
                 // Uncurrify turns the test's Func<Object, Object>, target object in and member
                 // value out, into a delegate that also takes the provider first, the shape the
                 // runtime stores.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DynamicValueProvider, Object, Object> _valueAsTyped_ = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DynamicValueProvider, Object, Object> _valueAsTyped_ = value.Uncurrify<DynamicValueProvider, Object, Object>();
                 global::System.Type _instanceType_ = typeof(DynamicValueProvider);
                 // The registration is keyed to this shim's own instance, so other providers keep
                 // their own behaviour.
@@ -112,7 +113,7 @@ namespace Newtonsoft.Json.Serialization.Fakes
             {
                 // The test's Action<Object, Object> receives the target object and then the value
                 // to write; Uncurrify puts the provider in front of both.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DynamicValueProvider, Object, Object> _valueAsTyped_ = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DynamicValueProvider, Object, Object> _valueAsTyped_ = value.Uncurrify<DynamicValueProvider, Object, Object>();
                 global::System.Type _instanceType_ = typeof(DynamicValueProvider);
                 DynamicValueProvider _this_ = this.Instance;
                 string _name_ = "SetValue";
