@@ -4,6 +4,8 @@ using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Fakes;
+using Newtonsoft.Json.Schema;
+using Newtonsoft.Json.Schema.Fakes;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -37,6 +39,18 @@ namespace NewtonsoftJson.Fakes.Tests
                 Assert.Equal("all", second.Path);
             }
             Assert.Equal("", first.Path);
+        }
+
+        [Fact]
+        public void ShimOfShortNonVirtualGetterTakesEffect()
+        {
+            var schema = new JsonSchema { Description = "real" };
+            using (ShimsContext.Create())
+            {
+                new ShimJsonSchema(schema).DescriptionGet = () => "shimmed";
+                Assert.Equal("shimmed", schema.Description);
+            }
+            Assert.Equal("real", schema.Description);
         }
 
         [Fact]
