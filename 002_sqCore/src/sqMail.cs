@@ -55,53 +55,57 @@ namespace sqCore
         {
             try
             {
-                System.Net.Mail.MailMessage mailMessage = new System.Net.Mail.MailMessage();
-                mailMessage.From = new System.Net.Mail.MailAddress(From);
-
-                foreach (string Recipient in Recipients)
+                using (System.Net.Mail.MailMessage mailMessage = new System.Net.Mail.MailMessage())
                 {
-                    mailMessage.To.Add(Recipient);
-                }
+                    mailMessage.From = new System.Net.Mail.MailAddress(From);
 
-                mailMessage.Subject = MailSubject;
-
-                // A bad attachment path is logged and skipped, so the mail still goes out without
-                // it.
-                foreach (string AttachmentPath in AttachmentsPaths)
-                {
-                    try
+                    foreach (string Recipient in Recipients)
                     {
-                        mailMessage.Attachments.Add(new System.Net.Mail.Attachment(AttachmentPath));
+                        mailMessage.To.Add(Recipient);
                     }
-                    catch (System.Exception exc)
+
+                    mailMessage.Subject = MailSubject;
+
+                    // A bad attachment path is logged and skipped, so the mail still goes out without
+                    // it.
+                    foreach (string AttachmentPath in AttachmentsPaths)
                     {
-                        sqLogger.writeLog("Failed to add the attachments.",
-                            null, null, new List<string>() { exc.ToString(), AttachmentsPaths.ToJson() }, 0, true);
+                        try
+                        {
+                            mailMessage.Attachments.Add(new System.Net.Mail.Attachment(AttachmentPath));
+                        }
+                        catch (System.Exception exc)
+                        {
+                            sqLogger.writeLog("Failed to add the attachments.",
+                                null, null, new List<string>() { exc.ToString(), AttachmentsPaths.ToJson() }, 0, true);
+                        }
+                    }
+
+                    // Each parameter is followed by "<br>", so two HTML reports come out as report,
+                    // break, report, break.
+                    foreach (string param in HTMLParams)
+                    {
+                        mailMessage.Body += param;
+                        mailMessage.Body += "<br>";
+                    }
+
+
+                    mailMessage.IsBodyHtml = true;
+
+
+                    using (System.Net.Mail.SmtpClient smtpClient = new System.Net.Mail.SmtpClient(SMTPServerAddress))
+                    {
+                        smtpClient.Port = 587;
+                        //For the authentication
+                        smtpClient.Credentials = new System.Net.NetworkCredential(From, SMTPPassword);
+                        smtpClient.EnableSsl = true;
+
+                        // The same message object is sent NumberOfCopy times; zero or a negative value
+                        // sends nothing and logs nothing.
+                        for (int i = 0; i < NumberOfCopy; i++)
+                        { smtpClient.Send(mailMessage); sqLogger.writeLog("Mail sent.", null, null, null, 0, false, true); }
                     }
                 }
-
-                // Each parameter is followed by "<br>", so two HTML reports come out as report,
-                // break, report, break.
-                foreach (string param in HTMLParams)
-                {
-                    mailMessage.Body += param;
-                    mailMessage.Body += "<br>";
-                }
-
-
-                mailMessage.IsBodyHtml = true;
-
-
-                System.Net.Mail.SmtpClient smtpClient = new System.Net.Mail.SmtpClient(SMTPServerAddress);
-                smtpClient.Port = 587;
-                //For the authentication
-                smtpClient.Credentials = new System.Net.NetworkCredential(From, SMTPPassword);
-                smtpClient.EnableSsl = true;
-
-                // The same message object is sent NumberOfCopy times; zero or a negative value
-                // sends nothing and logs nothing.
-                for (int i = 0; i < NumberOfCopy; i++)
-                { smtpClient.Send(mailMessage); sqLogger.writeLog("Mail sent.", null, null, null, 0, false, true); }
 
             }
             catch (System.Exception exc)
