@@ -19,8 +19,7 @@ namespace sqCore
         /// </summary>
         public sqMongoNonQueryJob(sqDB DB, sqHelpper.MongoCommand CommandType =sqHelpper.MongoCommand.update, string CollectionName = null, QueryDocument QueryDocs = null, object ObjectDocs = null, DateTime? QueryTime = null)
         {
-            if (QueryTime == null)
-                this.ExecuteTime = DateTime.Now;
+            this.ExecuteTime = QueryTime ?? DateTime.Now;
             this.CommandType = CommandType;
             this.DB = DB;
             this.CollectionName = CollectionName;
@@ -39,8 +38,7 @@ namespace sqCore
         }
         public sqMongoNonQueryJob(MongoCollection<BsonDocument> Collection, sqHelpper.MongoCommand CommandType = sqHelpper.MongoCommand.update, QueryDocument QueryDocs = null, object ObjectDocs = null, DateTime? QueryTime = null)
         {
-            if (QueryTime == null)
-                this.ExecuteTime = DateTime.Now;
+            this.ExecuteTime = QueryTime ?? DateTime.Now;
             this.CommandType = CommandType;
             this.Collection = Collection;
             this.QueryDocs = QueryDocs;
@@ -100,15 +98,14 @@ namespace sqCore
         }
         public override sqJob renew()
         {
-            // ExecuteTime is passed into the ObjectDocs slot, and the command is always reset to
-            // update.
+            // The command, query, payload and execute time are carried over to the new job.
             return new sqMongoNonQueryJob(Collection,
-                sqHelpper.MongoCommand.update, QueryDocs, this.ExecuteTime);
+                this.CommandType, QueryDocs, this.ObjectDocs, this.ExecuteTime);
         }
 
         public override sqJob copy()
         {
-            var job = new sqMongoNonQueryJob(Collection, sqHelpper.MongoCommand.update, QueryDocs, this.ExecuteTime);
+            var job = new sqMongoNonQueryJob(Collection, this.CommandType, QueryDocs, this.ObjectDocs, this.ExecuteTime);
             job.IsDone = this.IsDone;
             job.Result = this.Result;
             return job;
