@@ -29,6 +29,8 @@ namespace sqCore
         {
             if (QueryTime == null)
                 this.ExecuteTime = DateTime.Now;
+            else
+                this.ExecuteTime = QueryTime.Value;
             this.DB = DB;
             this.QueryDocs = QueryDocs;
             QueryResult = null;
@@ -47,16 +49,17 @@ namespace sqCore
         }
 
         /// <summary>
-        /// Leaves DB and CollectionName unset, yet executeJob reads DB, so a job made this way
-        /// throws when run.
+        /// Leaves DB unset; executeJob then queries through the given collection's database.
         /// </summary>
         public sqMongoQueryJob(MongoCollection<BsonDocument> collection, QueryDocument QueryDocs = null, DateTime? QueryTime = null, int Limit = -1, int Skip = -1, List<Tuple<string, bool>> Sort = null)
         {
             if (QueryTime == null)
                 this.ExecuteTime = DateTime.Now;
+            else
+                this.ExecuteTime = QueryTime.Value;
             this.QueryDocs = QueryDocs;
             QueryResult = null;
-            this.CollectionName = CollectionName;
+            this.CollectionName = collection.Name;
             IsDone = false;
             Collection = collection;
             this.Limit = Limit;
@@ -71,10 +74,13 @@ namespace sqCore
         public void executeJob(int limit =0, int skip =0, string[] sortBy = null, sqHelpper.SortType SortType = sqHelpper.SortType.Descending)
         {
             var docs = new List<ResultsAsT>();
-            var connection = DB.makeMongoConnection();
-            // Queries a typed view of the collection again; the BsonDocument Collection property
-            // is not used.
-            var collection = connection.GetCollection<ResultsAsT>(CollectionName);
+            // Queries a typed view of the collection again, through DB or, when DB is unset, the
+            // Collection property's database.
+            MongoCollection<ResultsAsT> collection;
+            if (DB != null)
+                collection = DB.makeMongoConnection().GetCollection<ResultsAsT>(CollectionName);
+            else
+                collection = Collection.Database.GetCollection<ResultsAsT>(CollectionName);
             MongoCursor<ResultsAsT> results;
             if (QueryDocs != null)
                 results = collection.FindAs<ResultsAsT>(QueryDocs);
@@ -103,8 +109,11 @@ namespace sqCore
         public override void executeJob()
         {
             var docs = new List<ResultsAsT>();
-            var connection = DB.makeMongoConnection();
-            var collection = connection.GetCollection<ResultsAsT>(CollectionName);
+            MongoCollection<ResultsAsT> collection;
+            if (DB != null)
+                collection = DB.makeMongoConnection().GetCollection<ResultsAsT>(CollectionName);
+            else
+                collection = Collection.Database.GetCollection<ResultsAsT>(CollectionName);
             MongoCursor<ResultsAsT> results;
             if (QueryDocs != null)
                 results = collection.FindAs<ResultsAsT>(QueryDocs);
@@ -114,15 +123,16 @@ namespace sqCore
             {
                 try
                 {
+                    var sortBuilder = new SortByBuilder();
                     foreach(var tu in Sort)
                     {
-                        // Each SetSortOrder call replaces the previous one, so only the last tuple
-                        // has effect; Item2 true means descending.
+                        // All tuples are combined into one sort order; Item2 true means descending.
                         if (tu.Item2==false)
-                            results.SetSortOrder(SortBy.Ascending(tu.Item1));
+                            sortBuilder.Ascending(tu.Item1);
                         else
-                            results.SetSortOrder(SortBy.Descending(tu.Item1));
+                            sortBuilder.Descending(tu.Item1);
                     }
+                    results.SetSortOrder(sortBuilder);
                 }
                 catch
                 {
@@ -148,12 +158,16 @@ namespace sqCore
         public override sqJob renew()
         {
             // Passing null makes the new job take the current time.
+            if (DB == null)
+                return new sqMongoQueryJob<ResultsAsT>(Collection, QueryDocs, null, this.Limit, this.Skip, this.Sort);
             return new sqMongoQueryJob<ResultsAsT>(DB, CollectionName, QueryDocs, null, this.Limit, this.Skip,this.Sort);
         }
 
         public override sqJob copy()
         {
-            var job = new sqMongoQueryJob<ResultsAsT>(DB, CollectionName, QueryDocs, this.ExecuteTime, this.Limit, this.Skip,this.Sort);
+            var job = DB == null
+                ? new sqMongoQueryJob<ResultsAsT>(Collection, QueryDocs, this.ExecuteTime, this.Limit, this.Skip, this.Sort)
+                : new sqMongoQueryJob<ResultsAsT>(DB, CollectionName, QueryDocs, this.ExecuteTime, this.Limit, this.Skip,this.Sort);
             job.IsDone = this.IsDone;
             job.QueryResult = this.QueryResult;
             return job;
