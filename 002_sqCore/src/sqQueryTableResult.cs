@@ -49,7 +49,7 @@ namespace sqCore
                 foreach (object s in Param)
                 {
                     // A null cell throws on ToString; it is written to the console and an empty
-                    // cell is emitted instead, but ReadLine blocks until console input arrives.
+                    // cell is emitted instead.
                     try
                     {
                         msg += "<th><font size =\"2\"><b>" + WebUtility.HtmlEncode(s.ToString()) + "</font></b></th>";
@@ -58,7 +58,6 @@ namespace sqCore
                     catch (Exception exc)
                     {
                         Console.WriteLine(exc.ToString());
-                        Console.ReadLine();
                         msg += "<th><font size =\"2\"><b></font></b></th>";
                     }
                 }
@@ -69,8 +68,8 @@ namespace sqCore
         }
 
         /// <summary>
-        /// Each value and title is followed by a comma, so every line ends with one; values
-        /// containing commas or newlines are not quoted.
+        /// Each value and title is followed by a comma, so every line ends with one; cell values
+        /// containing commas, quotes or newlines are quoted, and null cells are written empty.
         /// </summary>
         public void makeFile(string FilePath)
         {
@@ -84,7 +83,7 @@ namespace sqCore
             {
                 foreach (object s in Param)
                 {
-                    msg += s.ToString() + ",";
+                    msg += escapeCsv(s) + ",";
                 }
                 msg += "\n";
             }
@@ -99,6 +98,14 @@ namespace sqCore
                     fs.Close();
                 }
             }
+        }
+
+        private static string escapeCsv(object s)
+        {
+            string v = s == null ? "" : s.ToString();
+            if (v.Contains(",") || v.Contains("\n") || v.Contains("\r") || v.Contains("\""))
+                v = "\"" + v.Replace("\"", "\"\"") + "\"";
+            return v;
         }
 
         /// <summary>
@@ -209,12 +216,12 @@ namespace sqCore
             {
                 for (int i = 0; i < Params.Count(); i++)
                 {
-                    // No break after a match, so a Result row is added once for every equal row in
-                    // this table; duplicates inflate the equal list.
+                    // Stop at the first match, so a Result row is added to the equal list once.
                     if (isEquleRow(i, row, IgnoreColumnNums))
                     {
                         equalRows.Add(row);
                         isDone = true;
+                        break;
                     }
                 }
                 if (!isDone)
