@@ -16,6 +16,8 @@ namespace sqCore
         {
             if (QueryTime == null)
                 this.ExecuteTime = DateTime.Now;
+            else
+                this.ExecuteTime = QueryTime.Value;
             this.DB = DB;
             this.QueryResult = null;
             this.Query = Query;
