@@ -138,6 +138,7 @@ namespace sqCore
             {
                 sqLogger.writeLog("Faild to dump the task", Name, exc.ToJson(), null,0,true);
                 Console.WriteLine(exc.ToString());
+                throw;
             }
         }
 
@@ -186,18 +187,19 @@ namespace sqCore
 
                 executeJobs();
                 List<object> results = getResults();
-                // Results and CurrentJobs only line up by index when no getResult call failed,
-                // since failures are skipped in the list.
+                // Results and CurrentJobs line up by index; a failed getResult call leaves a null
+                // in its slot.
                 for (int i = 0; i < results.Count(); i++)
                 {
                     //Check if the result is query table result.
-                    if (results[i].GetType() == typeof(sqQueryTableResult))
+                    if (results[i] != null && results[i].GetType() == typeof(sqQueryTableResult))
                     {
                         // This sets MailTamplate.HTMLParams; when nothing qualifies, the previous
-                        // body is left in place and is sent again below.
+                        // body is left in place and no mail is sent below.
+                        string[] lastBody = MailTamplate.HTMLParams;
                         applyResultsSettings(((sqQueryTableResult)results[i]), i);
 
-                        if (SendMail)
+                        if (SendMail && MailTamplate.HTMLParams != lastBody)
                         {
                             MailTamplate.sendThroughSMTP();
                             sqLogger.writeLog("Mail sent.",Name,MailTamplate.MailSubject);
@@ -255,6 +257,7 @@ namespace sqCore
                 catch (Exception exc)
                 {
                     sqLogger.writeLog("Error: Can't access the job result.", Name, exc.ToString(), null, 0, true);
+                    results.Add(null);
                 }
             }
             return results;
@@ -272,6 +275,7 @@ namespace sqCore
                 catch (Exception exc)
                 {
                     sqLogger.writeLog("Error: Can't access the job result.", Name, exc.ToString(), null, 0, true);
+                    results.Add(null);
                 }
             }
             return results;
@@ -288,12 +292,13 @@ namespace sqCore
             {
                 // The comparison needs LastJobs, which renewJobs fills only after a run;
                 // TaskFirstTime guards the first pass.
-                if (CompareToLastResults  && !TaskFirstTime)
+                object lastResult = (CompareToLastResults && !TaskFirstTime) ? getLastResults()[jobIndex] : null;
+                if (lastResult != null)
                 {
                     sqLogger.writeLog("Comparring to the last results.",Name);
                     // This looks up the previous result by the same index, which assumes the job
                     // order is unchanged.
-                    sqQueryTableResult[]  Differences = result.compareSqResult((sqQueryTableResult)getLastResults()[jobIndex]);
+                    sqQueryTableResult[]  Differences = result.compareSqResult((sqQueryTableResult)lastResult);
                     if (Differences[1].isEmpty() && Differences[2].isEmpty())
                     {
                         sqLogger.writeLog("Query results is equle to the last results.", Name);
@@ -395,7 +400,7 @@ namespace sqCore
         /// </summary>
         public void nextToNow(sqHelpper.NextType until)
         {
-            DateTime Now = DateTime.Now;
+            DateTime Now = DateTime.Now.ToUniversalTime();
             bool do1 = true;
             bool do2 = true;
 
@@ -403,12 +408,12 @@ namespace sqCore
             // positive or the loop never ends.
             while (do1 || do2)
             {
-                if (NextRunTime >= Now)
+                if (NextRunTime.ToUniversalTime() >= Now)
                 {
                     do2 = false;
                     back(null, false);
                 }
-                if (NextRunTime <= Now)
+                if (NextRunTime.ToUniversalTime() <= Now)
                 {
                     do1 = false;
                     next(null, false);
