@@ -58,8 +58,7 @@ namespace sqCore
 
         /// <summary>
         /// Output order matches compareSqResult: [0] equal, [1] only in this result, [2] only in
-        /// the given result. A given item that equals several stored items is added to [0] several
-        /// times.
+        /// the given result. A given item that equals several stored items is added to [0] once.
         /// </summary>
         public sqQueryTreeResult<T>[] compareTqResult(sqQueryTreeResult<T> Result)
         {
@@ -77,6 +76,7 @@ namespace sqCore
                     {
                         equalItems.Add(item1);
                         isDone = true;
+                        break;
                     }
                 }
                 if (!isDone)
