@@ -108,6 +108,16 @@ namespace sqCore.Tests
             byArguments.executeJob(2, 0, new[] { "n" }, sqHelpper.SortType.Ascending);
             Assert.Equal(new[] { 1, 2 }, byArguments.QueryResult.Params.Select(d => d["n"].AsInt32));
             Assert.False(byArguments.IsDone);
+
+            // Every sort field counts, in order: the even numbers first, each group by n descending.
+            var twoFields = new List<Tuple<string, bool>> { Tuple.Create("odd", false), Tuple.Create("n", true) };
+            var sortedTwice = new sqMongoQueryJob<BsonDocument>(db, "Numbers", null, null, 3, -1, twoFields);
+            ((sqJob)sortedTwice).executeJob();
+            Assert.Equal(new[] { 4, 2, 5 }, sortedTwice.QueryResult.Params.Select(d => d["n"].AsInt32));
+
+            var byCollection = new sqMongoQueryJob<BsonDocument>(collection, new QueryDocument("n", 4));
+            ((sqJob)byCollection).executeJob();
+            Assert.Equal(4, byCollection.QueryResult.Params.Single()["n"].AsInt32);
         }
 
         [Fact]
@@ -130,6 +140,12 @@ namespace sqCore.Tests
             new sqMongoNonQueryJob(db, sqHelpper.MongoCommand.remove, "Changes",
                 new QueryDocument("k", 2)).executeJob<BsonDocument>();
             Assert.Equal(new[] { 1 }, collection.FindAll().Select(d => d["k"].AsInt32));
+
+            // A renewed job keeps its command and payload.
+            var renewed = (sqMongoNonQueryJob)new sqMongoNonQueryJob(db, sqHelpper.MongoCommand.insert, "Changes", null,
+                new BsonDocument("k", 3)).renew();
+            renewed.executeJob<BsonDocument>();
+            Assert.Equal(new[] { 1, 3 }, collection.FindAll().Select(d => d["k"].AsInt32));
         }
 
         [Fact]

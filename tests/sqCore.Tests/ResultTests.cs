@@ -45,6 +45,8 @@ namespace sqCore.Tests
             var csv = Path.GetTempFileName();
             table.makeFile(csv);
             Assert.Equal("Name,Count,\n<x>,1,\ny,2,\n", File.ReadAllText(csv));
+            new sqQueryTableResult(table.Titles, new List<List<object>> { Row(null, "a,\"b\"\nc") }).makeFile(csv);
+            Assert.Equal("Name,Count,\n,\"a,\"\"b\"\"\nc\",\n", File.ReadAllText(csv));
 
             var pickle = Path.GetTempFileName();
             table.makePickle(pickle);

@@ -60,6 +60,24 @@ namespace sqCore.Tests
         }
 
         [Fact]
+        public void FailedJobLeavesTheOtherJobsToReport()
+        {
+            var failing = new sqMongoQueryJob<BsonDocument>(Db.SqlADB(), "Logs");
+            failing.DB = new sqDB("Missing", "localhost", "NoSuchDatabase", "Mongo");
+            var task = NewTask(new sqJob[] { failing, new TableResultJob(Table("a")) }, DateTime.Now.AddHours(-1));
+
+            task.runTask();
+            Assert.False(task.IsOk);
+            Assert.Contains("<b>a</font>", task.MailTamplate.HTMLParams.Single());
+
+            // The failed job cannot be copied either, so no last results are kept and the whole
+            // table is sent again.
+            task.MailTamplate.HTMLParams = null;
+            task.runTask(true);
+            Assert.Contains("Report", task.MailTamplate.HTMLParams.Single());
+        }
+
+        [Fact]
         public void TaskNotYetDueOnlyLogsUnlessJustRun()
         {
             var later = DateTime.Now.AddDays(1);
