@@ -1,5 +1,5 @@
 // Stand-in for the Fakes delegate types, written for this repository from the way the
-// 001_NewtonsoftJson shims and stubs call them: a Func or Action of any arity, and the variants
+// Newtonsoft.Json.Fakes shims and stubs call them: a Func or Action of any arity, and the variants
 // whose last parameter (OutFunc, OutAction, RefFunc) or last two parameters (OutOutAction) are
 // passed by out or ref.
 namespace Microsoft.QualityTools.Testing.Fakes

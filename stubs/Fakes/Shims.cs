@@ -1,5 +1,5 @@
 // Stand-in for the Fakes shim runtime, written for this repository from the way the
-// 001_NewtonsoftJson Shim* classes call it. ShimRuntime records each delegate against one method
+// Newtonsoft.Json.Fakes Shim* classes call it. ShimRuntime records each delegate against one method
 // of the shimmed type (for one object, or for all objects when the instance is null) and detours
 // that method with a Lib.Harmony prefix. The prefix runs the delegate; where there is none for the
 // object, the behavior attached to the type decides: NotImplemented throws, any other runs the

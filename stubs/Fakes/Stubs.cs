@@ -1,5 +1,5 @@
 // Stand-in for the Fakes stub runtime, written for this repository from the way the
-// 001_NewtonsoftJson Stub* classes call it. A stub runs the delegate a test set on it; without
+// Newtonsoft.Json.Fakes Stub* classes call it. A stub runs the delegate a test set on it; without
 // one it runs the base member when CallBase is set, and otherwise asks its behavior, which either
 // throws (NotImplemented, the default) or gives the default value (DefaultValue). An observer,
 // where one is set, is told of every call first.
